@@ -5,6 +5,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 
+[assembly: WebResource("RequiredFieldExtender.RequiredFieldExtenderBehavior.js", "text/javascript")]
+
 namespace AJAXExtenders
 {
     /// <summary>
